@@ -10,7 +10,7 @@ public class wall_control : MonoBehaviour
 
 	
 	// Start is called before the first frame update
-	bool flag = true;
+	bool canTrigger = true;
 	void Start()
     {
 		anim = GetComponent<Animator>();
@@ -18,12 +18,12 @@ public class wall_control : MonoBehaviour
 
 	public void wall_on()
 	{
-		if (flag == true)
+		if (canTrigger == true)
 		{
 			anim.Play(0);
 			// Cleared before the 27-second wait so repeat triggers are ignored until wait_time
 			// sets it back.
-			flag = false;
+			canTrigger = false;
 			StartCoroutine(wait_time());
 
 			AudioSource.PlayClipAtPoint(clip_wall, transform.position);
@@ -33,6 +33,6 @@ public class wall_control : MonoBehaviour
 	{
 
 		yield return new WaitForSeconds(27f);
-		flag = true;
+		canTrigger = true;
 	}
 }
