@@ -3,7 +3,7 @@
 set -e
 dotnet build
 echo | dotnet run --no-build -- k | grep -E '^interstitial k [1-9][0-9]{0,5}$'
-diff - <({ printf 'wall\nwall\npause\nresume\n'; sleep 30; echo wall; } | uid=u7 dotnet run --no-build -- k) <<EOF2
+diff - <({ printf 'wall\nwall\npause\nresume\n'; sleep 30; echo wall; } | uid=u7 dotnet run --no-build -- k) <<EOF
 Supersonic.Agent.start
 started
 client side callbacks True
@@ -21,5 +21,5 @@ OnApplicationPause = False
 resumed
 play 0
 sound wall
-EOF2
+EOF
 echo passed
